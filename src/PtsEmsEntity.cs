@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Runtime.Serialization;
-using Renlera.PTS;
 
 namespace Renlera.PTS
 {
